@@ -1,0 +1,3 @@
+public static class AppSettings {
+    public static bool ShowTouchdownInfo, AttackEnd, isInGoal;
+}
